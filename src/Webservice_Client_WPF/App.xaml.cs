@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace WebserviceClient
+{
+    public partial class App : Application
+    {
+        public App()
+        {
+        }
+    }
+}

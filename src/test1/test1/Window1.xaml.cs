@@ -1,0 +1,32 @@
+using System.IO;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Imaging;
+using WebserviceClient.PelsaNia;
+
+namespace WebserviceClient
+{
+    /// <summary>
+    /// Interaction logic for Window1.xaml
+    /// </summary>
+    public partial class Window1 : Window
+    {
+        public Window1()
+        {
+            InitializeComponent();
+        }
+
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            BarCodeWebServiceSoapClient c = new BarCodeWebServiceSoapClient();
+            byte[] bt = c.UPCA(StrToEncode.Text, "", BcsImageFormat.PNG, BcsOrientation.Original, 450, 800, 400);
+            BitmapImage bImg = new BitmapImage();
+
+            bImg.BeginInit();
+            MemoryStream stream = new MemoryStream(bt);
+            bImg.StreamSource = stream;
+            bImg.EndInit();
+            BarcodeImage.Source = bImg;
+        }
+    }
+}
