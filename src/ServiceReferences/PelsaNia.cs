@@ -52,7 +52,40 @@ namespace WebserviceClient.PelsaNia {
             this.Body = Body;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class Code128CResponseBody : object {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] Code128CResult;
+        
+        public Code128CResponseBody() {
+        }
+        
+        public Code128CResponseBody(byte[] Code128CResult) {
+            this.Code128CResult = Code128CResult;
+        }
+    }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GS1128Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GS1128", Namespace="http://www.pelsania.com/", Order=0)]
+        public GS1128RequestBody Body;
+        
+        public GS1128Request() {
+        }
+        
+        public GS1128Request(GS1128RequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -104,6 +137,22 @@ namespace WebserviceClient.PelsaNia {
         
         public GS1128Response(GS1128ResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class GS1128ResponseBody : object {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] GS1128Result;
+        
+        public GS1128ResponseBody() {
+        }
+        
+        public GS1128ResponseBody(byte[] GS1128Result) {
+            this.GS1128Result = GS1128Result;
         }
     }
 
@@ -158,6 +207,39 @@ namespace WebserviceClient.PelsaNia {
             this.Resolution = Resolution;
             this.Width = Width;
             this.Height = Height;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class Code25Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Code25Response", Namespace="http://www.pelsania.com/", Order=0)]
+        public Code25ResponseBody Body;
+        
+        public Code25Response() {
+        }
+        
+        public Code25Response(Code25ResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class Code25ResponseBody : object {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] Code25Result;
+        
+        public Code25ResponseBody() {
+        }
+        
+        public Code25ResponseBody(byte[] Code25Result) {
+            this.Code25Result = Code25Result;
         }
     }
     
@@ -251,6 +333,23 @@ namespace WebserviceClient.PelsaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class TelepenRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Telepen", Namespace="http://www.pelsania.com/", Order=0)]
+        public TelepenRequestBody Body;
+        
+        public TelepenRequest() {
+        }
+        
+        public TelepenRequest(TelepenRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
     public class TelepenRequestBody : object {
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -282,6 +381,56 @@ namespace WebserviceClient.PelsaNia {
             this.Resolution = Resolution;
             this.Width = Width;
             this.Height = Height;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class TelepenResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="TelepenResponse", Namespace="http://www.pelsania.com/", Order=0)]
+        public TelepenResponseBody Body;
+        
+        public TelepenResponse() {
+        }
+        
+        public TelepenResponse(TelepenResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class TelepenResponseBody : object {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] TelepenResult;
+        
+        public TelepenResponseBody() {
+        }
+        
+        public TelepenResponseBody(byte[] TelepenResult) {
+            this.TelepenResult = TelepenResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class MSIRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="MSI", Namespace="http://www.pelsania.com/", Order=0)]
+        public MSIRequestBody Body;
+        
+        public MSIRequest() {
+        }
+        
+        public MSIRequest(MSIRequestBody Body) {
+            this.Body = Body;
         }
     }
     
@@ -358,6 +507,23 @@ namespace WebserviceClient.PelsaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class POSTNETRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="POSTNET", Namespace="http://www.pelsania.com/", Order=0)]
+        public POSTNETRequestBody Body;
+        
+        public POSTNETRequest() {
+        }
+        
+        public POSTNETRequest(POSTNETRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
     public class POSTNETRequestBody : object {
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -377,6 +543,56 @@ namespace WebserviceClient.PelsaNia {
             this.ImageFormat = ImageFormat;
             this.Orientation = Orientation;
             this.Resolution = Resolution;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class POSTNETResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="POSTNETResponse", Namespace="http://www.pelsania.com/", Order=0)]
+        public POSTNETResponseBody Body;
+        
+        public POSTNETResponse() {
+        }
+        
+        public POSTNETResponse(POSTNETResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class POSTNETResponseBody : object {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] POSTNETResult;
+        
+        public POSTNETResponseBody() {
+        }
+        
+        public POSTNETResponseBody(byte[] POSTNETResult) {
+            this.POSTNETResult = POSTNETResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class UPCARequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UPCA", Namespace="http://www.pelsania.com/", Order=0)]
+        public UPCARequestBody Body;
+        
+        public UPCARequest() {
+        }
+        
+        public UPCARequest(UPCARequestBody Body) {
+            this.Body = Body;
         }
     }
     

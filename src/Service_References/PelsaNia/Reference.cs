@@ -2,6 +2,23 @@ namespace WebserviceClient.PelsaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class UPCERequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UPCE", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.UPCERequestBody Body;
+        
+        public UPCERequest() {
+        }
+        
+        public UPCERequest(WebserviceClient.PelsaNia.UPCERequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
     public class UPCERequestBody {
         
@@ -37,6 +54,23 @@ namespace WebserviceClient.PelsaNia {
             this.Resolution = Resolution;
             this.Width = Width;
             this.Height = Height;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class UPCEResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UPCEResponse", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.UPCEResponseBody Body;
+        
+        public UPCEResponse() {
+        }
+        
+        public UPCEResponse(WebserviceClient.PelsaNia.UPCEResponseBody Body) {
+            this.Body = Body;
         }
     }
     
@@ -104,6 +138,23 @@ namespace WebserviceClient.PelsaNia {
             this.Height = Height;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class EAN13Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EAN13Response", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.EAN13ResponseBody Body;
+        
+        public EAN13Response() {
+        }
+        
+        public EAN13Response(WebserviceClient.PelsaNia.EAN13ResponseBody Body) {
+            this.Body = Body;
+        }
+    }
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -121,6 +172,23 @@ namespace WebserviceClient.PelsaNia {
         }
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class EAN8Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="EAN8", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.EAN8RequestBody Body;
+        
+        public EAN8Request() {
+        }
+        
+        public EAN8Request(WebserviceClient.PelsaNia.EAN8RequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -176,6 +244,23 @@ namespace WebserviceClient.PelsaNia {
         
         public EAN8ResponseBody(byte[] EAN8Result) {
             this.EAN8Result = EAN8Result;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class BOOKLANDRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="BOOKLAND", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.BOOKLANDRequestBody Body;
+        
+        public BOOKLANDRequest() {
+        }
+        
+        public BOOKLANDRequest(WebserviceClient.PelsaNia.BOOKLANDRequestBody Body) {
+            this.Body = Body;
         }
     }
     
@@ -260,6 +345,23 @@ namespace WebserviceClient.PelsaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class QRCodeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="QRCode", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.QRCodeRequestBody Body;
+        
+        public QRCodeRequest() {
+        }
+        
+        public QRCodeRequest(WebserviceClient.PelsaNia.QRCodeRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
     public class QRCodeRequestBody {
         
@@ -291,6 +393,23 @@ namespace WebserviceClient.PelsaNia {
             this.Orientation = Orientation;
             this.Resolution = Resolution;
             this.Size = Size;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class QRCodeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="QRCodeResponse", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.QRCodeResponseBody Body;
+        
+        public QRCodeResponse() {
+        }
+        
+        public QRCodeResponse(WebserviceClient.PelsaNia.QRCodeResponseBody Body) {
+            this.Body = Body;
         }
     }
     
@@ -404,6 +523,40 @@ namespace WebserviceClient.PelsaNia {
             this.Orientation = Orientation;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AztecResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AztecResponse", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.AztecResponseBody Body;
+        
+        public AztecResponse() {
+        }
+        
+        public AztecResponse(WebserviceClient.PelsaNia.AztecResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class AztecResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] AztecResult;
+        
+        public AztecResponseBody() {
+        }
+        
+        public AztecResponseBody(byte[] AztecResult) {
+            this.AztecResult = AztecResult;
+        }
+    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -455,6 +608,23 @@ namespace WebserviceClient.PelsaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class BOOKLANDResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] BOOKLANDResult;
+        
+        public BOOKLANDResponseBody() {
+        }
+        
+        public BOOKLANDResponseBody(byte[] BOOKLANDResult) {
+            this.BOOKLANDResult = BOOKLANDResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public class DatamatrixRequest {
         
@@ -479,6 +649,23 @@ namespace WebserviceClient.PelsaNia {
         }
         public DatamatrixResponse(WebserviceClient.PelsaNia.DatamatrixResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class DatamatrixResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] DatamatrixResult;
+        
+        public DatamatrixResponseBody() {
+        }
+        
+        public DatamatrixResponseBody(byte[] DatamatrixResult) {
+            this.DatamatrixResult = DatamatrixResult;
         }
     }
     
@@ -510,6 +697,23 @@ namespace WebserviceClient.PelsaNia {
 
         public Pdf417Response(WebserviceClient.PelsaNia.Pdf417ResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    public class Pdf417ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] Pdf417Result;
+        
+        public Pdf417ResponseBody() {
+        }
+        
+        public Pdf417ResponseBody(byte[] Pdf417Result) {
+            this.Pdf417Result = Pdf417Result;
         }
     }
     

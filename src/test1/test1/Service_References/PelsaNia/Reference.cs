@@ -84,6 +84,40 @@ namespace WebserviceClient.PelsaNia {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class Code39ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] Code39Result;
+        
+        public Code39ResponseBody() {
+        }
+        
+        public Code39ResponseBody(byte[] Code39Result) {
+            this.Code39Result = Code39Result;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class Code39ExtRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Code39Ext", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.Code39ExtRequestBody Body;
+        
+        public Code39ExtRequest() {
+        }
+        
+        public Code39ExtRequest(WebserviceClient.PelsaNia.Code39ExtRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class Code39ExtRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -138,6 +172,40 @@ namespace WebserviceClient.PelsaNia {
         }
         
         public Code39ExtResponse(WebserviceClient.PelsaNia.Code39ExtResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class Code39ExtResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] Code39ExtResult;
+        
+        public Code39ExtResponseBody() {
+        }
+        
+        public Code39ExtResponseBody(byte[] Code39ExtResult) {
+            this.Code39ExtResult = Code39ExtResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class CodabarRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Codabar", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.CodabarRequestBody Body;
+        
+        public CodabarRequest() {
+        }
+        
+        public CodabarRequest(WebserviceClient.PelsaNia.CodabarRequestBody Body) {
             this.Body = Body;
         }
     }
@@ -223,6 +291,23 @@ namespace WebserviceClient.PelsaNia {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class I25Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="I25", Namespace="http://www.pelsania.com/", Order=0)]
+        public WebserviceClient.PelsaNia.I25RequestBody Body;
+        
+        public I25Request() {
+        }
+        
+        public I25Request(WebserviceClient.PelsaNia.I25RequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class I25RequestBody {
@@ -280,6 +365,23 @@ namespace WebserviceClient.PelsaNia {
         
         public I25Response(WebserviceClient.PelsaNia.I25ResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class I25ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] I25Result;
+        
+        public I25ResponseBody() {
+        }
+        
+        public I25ResponseBody(byte[] I25Result) {
+            this.I25Result = I25Result;
         }
     }
     
@@ -364,6 +466,23 @@ namespace WebserviceClient.PelsaNia {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class Code93ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] Code93Result;
+        
+        public Code93ResponseBody() {
+        }
+        
+        public Code93ResponseBody(byte[] Code93Result) {
+            this.Code93Result = Code93Result;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public partial class Code128ARequest {
@@ -438,6 +557,23 @@ namespace WebserviceClient.PelsaNia {
         
         public Code128AResponse(WebserviceClient.PelsaNia.Code128AResponseBody Body) {
             this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.pelsania.com/")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public partial class Code128AResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] Code128AResult;
+        
+        public Code128AResponseBody() {
+        }
+        
+        public Code128AResponseBody(byte[] Code128AResult) {
+            this.Code128AResult = Code128AResult;
         }
     }
     
