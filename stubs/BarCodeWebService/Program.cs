@@ -83,6 +83,7 @@ namespace BarCodeWebService
             Func<string, int> number = name => field(name) == null ? 0 : int.Parse(field(name));
             int width = number("Width"), height = number("Height"), size = number("Size");
             string human = field("ShowHumanReadable") != null && XmlConvert.ToBoolean(field("ShowHumanReadable")) ? text : null;
+            Func<bool[], Bitmap> linear = modules => Draw(Row(modules), 10, 0, width, height, human);
             var hints = new Dictionary<EncodeHintType, object> { { EncodeHintType.MARGIN, 0 } };
             Bitmap image;
             switch (operation)
@@ -90,24 +91,23 @@ namespace BarCodeWebService
                 case "Code39":
                     if (text.Any(c => Code39Reader.Alphabet.IndexOf(c) < 0))
                         throw new ArgumentException("Code 39 takes 0-9, A-Z and -. $/+%; Code39Ext takes all ASCII");
-                    image = Draw(Row(new Code39Writer().encode(text)), 10, 0, width, height, human);
-                    break;
-                case "Code39Ext": image = Draw(Row(new Code39Writer().encode(text)), 10, 0, width, height, human); break;
-                case "Codabar": image = Draw(Row(new CodaBarWriter().encode(text)), 10, 0, width, height, human); break;
-                case "I25": image = Draw(Row(new ITFWriter().encode(text)), 10, 0, width, height, human); break;
-                case "Code93": image = Draw(Row(new Code93Writer().encode(text)), 10, 0, width, height, human); break;
-                case "MSI": image = Draw(Row(new MSIWriter().encode(text)), 10, 0, width, height, human); break;
+                    goto case "Code39Ext";
+                case "Code39Ext": image = linear(new Code39Writer().encode(text)); break;
+                case "Codabar": image = linear(new CodaBarWriter().encode(text)); break;
+                case "I25": image = linear(new ITFWriter().encode(text)); break;
+                case "Code93": image = linear(new Code93Writer().encode(text)); break;
+                case "MSI": image = linear(new MSIWriter().encode(text)); break;
                 case "Code128A":
                 case "Code128B":
                 case "Code128C":
                 case "GS1128":
                     if (operation == "GS1128") hints[EncodeHintType.GS1_FORMAT] = true;
                     else hints[EncodeHintType.FORCE_CODE_SET] = operation.Substring(7);
-                    image = Draw(Row(new Code128Writer().encode(text, hints)), 10, 0, width, height, human);
+                    image = linear(new Code128Writer().encode(text, hints));
                     break;
-                case "Code11": image = Draw(Row(Code11(text)), 10, 0, width, height, human); break;
-                case "Code25": image = Draw(Row(Code25(text)), 10, 0, width, height, human); break;
-                case "Telepen": image = Draw(Row(Telepen(text)), 10, 0, width, height, human); break;
+                case "Code11": image = linear(Code11(text)); break;
+                case "Code25": image = linear(Code25(text)); break;
+                case "Telepen": image = linear(Telepen(text)); break;
                 case "POSTNET":
                     BitMatrix bars = Postnet(text);
                     int module = Math.Max(1, number("Resolution") / 44);
