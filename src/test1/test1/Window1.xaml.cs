@@ -1,4 +1,5 @@
 using System.IO;
+using System.ServiceModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
@@ -19,7 +20,16 @@ namespace WebserviceClient
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             BarCodeWebServiceSoapClient c = new BarCodeWebServiceSoapClient();
-            byte[] bt = c.UPCA(StrToEncode.Text, "", BcsImageFormat.PNG, BcsOrientation.Original, 450, 800, 400);
+            byte[] bt;
+            try
+            {
+                bt = c.UPCA(StrToEncode.Text, "", BcsImageFormat.PNG, BcsOrientation.Original, 450, 800, 400);
+            }
+            catch (CommunicationException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             BitmapImage bImg = new BitmapImage();
 
             bImg.BeginInit();
