@@ -17,13 +17,13 @@ namespace WebserviceClient
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void EncodeButton_Click(object sender, RoutedEventArgs e)
         {
-            BarCodeWebServiceSoapClient c = new BarCodeWebServiceSoapClient();
-            byte[] bt;
+            BarCodeWebServiceSoapClient client = new BarCodeWebServiceSoapClient();
+            byte[] imageBytes;
             try
             {
-                bt = c.UPCA(StrToEncode.Text, "", BcsImageFormat.PNG, BcsOrientation.Original, 450, 800, 400);
+                imageBytes = client.UPCA(StrToEncode.Text, "", BcsImageFormat.PNG, BcsOrientation.Original, 450, 800, 400);
             }
             catch (CommunicationException ex)
             {
@@ -33,8 +33,7 @@ namespace WebserviceClient
             BitmapImage bImg = new BitmapImage();
 
             bImg.BeginInit();
-            MemoryStream stream = new MemoryStream(bt);
-            bImg.StreamSource = stream;
+            bImg.StreamSource = new MemoryStream(imageBytes);
             bImg.EndInit();
             BarcodeImage.Source = bImg;
         }
