@@ -24,9 +24,11 @@ namespace WebserviceClient
             try
             {
                 imageBytes = client.UPCA(StrToEncode.Text, "", BcsImageFormat.PNG, BcsOrientation.Original, 450, 800, 400);
+                client.Close();
             }
             catch (CommunicationException ex)
             {
+                client.Abort();
                 MessageBox.Show(ex.Message);
                 return;
             }
